@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 using XSharp;
 using XSharp.Internal;
 using static XSharp.RT.Functions;
