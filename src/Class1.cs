@@ -30,11 +30,11 @@ namespace ReportPro3_UDF
         [ClipperCallingConvention(new string[] { "nValue1", "nValue2" })]
         public static __Usual Test(params __Usual[] args)
         {
-            int l = args != null ? args.Length : 0;
+            int count = args != null ? args.Length : 0;
             // Missing arguments default to NIL rather than throwing, so Test() or Test(5) still
             // runs and the result depends on how the runtime adds NIL.
-            __Usual x1 = l >= 1 ? args[0] : __Usual._NIL;
-            __Usual x2 = l >= 2 ? args[1] : __Usual._NIL;
+            __Usual x1 = count >= 1 ? args[0] : __Usual._NIL;
+            __Usual x2 = count >= 2 ? args[1] : __Usual._NIL;
 
             return x1 + x2;
         }
